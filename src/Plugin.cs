@@ -27,11 +27,11 @@ namespace ScytheMistlandsMushrooms
                 
                 // Edits the shared prefab in index zero, so the added collider carries over to
                 // every later instance spawned from it.
-                GameObject lastModelInstance = __instance.m_grownPrefabs[0];
+                GameObject grownPrefab = __instance.m_grownPrefabs[0];
                 // The check keeps repeated Grow calls from stacking extra colliders.
-                if (lastModelInstance.GetComponent<CapsuleCollider>() == null)
+                if (grownPrefab.GetComponent<CapsuleCollider>() == null)
                 {
-                    lastModelInstance.AddComponent<CapsuleCollider>();
+                    grownPrefab.AddComponent<CapsuleCollider>();
                 }
                 
             }
